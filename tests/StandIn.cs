@@ -40,12 +40,11 @@ namespace Torrotix.Tests
             return Port;
         }
 
-        public string Put(string RelativePath, string Text)
+        public void Put(string RelativePath, string Text)
         {
             string FilePath = Path.Combine(Data, RelativePath);
             Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
             File.WriteAllText(FilePath, Text);
-            return FilePath;
         }
 
         public void Dispose()
