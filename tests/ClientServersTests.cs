@@ -118,6 +118,7 @@ namespace Torrotix.Tests
             Assert.Contains(StrRes, File.ReadAllText(Path.Combine(Logs, Folder, "Test.ClientServers.SendImage.log")));
             Assert.Single(Directory.GetDirectories(Logs));
             Assert.True(File.Exists(FullName));
+            File.Open(FullName, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
         }
     }
 }

@@ -167,14 +167,14 @@ namespace EfoSystem
                     System.IO.FileStream CFileStream = new System.IO.FileStream(FullName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                     System.IO.BinaryReader CBinaryReader = new System.IO.BinaryReader(CFileStream);
                     Byte[] FileBin = CBinaryReader.ReadBytes((int)nLen);
-
-                    ApiTorrotix CApi = new ApiTorrotix(Url);
-                    bool bSent = CApi.UploadImageWhileTakeExams(JsonApiMachines, JsonApiUsers, ImageSourceId, ClassExamId, UserExamId, FileBin, ref StrRes);
-                    // The streams are closed before the delete below, because Windows refuses to
-                    // delete a file while a handle to it is open.
+                    // The streams are closed before the upload, so that a failed or throwing send
+                    // leaves no handle open and the image can be deleted or sent again.
                     CBinaryReader.Close();
                     CFileStream.Close();
                     CFileStream.Dispose();
+
+                    ApiTorrotix CApi = new ApiTorrotix(Url);
+                    bool bSent = CApi.UploadImageWhileTakeExams(JsonApiMachines, JsonApiUsers, ImageSourceId, ClassExamId, UserExamId, FileBin, ref StrRes);
                     // The image is removed only after a successful send, so a failed one stays on
                     // disk for a later attempt.
                     if (bSent)
