@@ -174,10 +174,9 @@ namespace EfoSystem
                     CFileStream.Dispose();
 
                     ApiTorrotix CApi = new ApiTorrotix(Url);
-                    bool bSent = CApi.UploadImageWhileTakeExams(JsonApiMachines, JsonApiUsers, ImageSourceId, ClassExamId, UserExamId, FileBin, ref StrRes);
                     // The image is removed only after a successful send, so a failed one stays on
                     // disk for a later attempt.
-                    if (bSent)
+                    if (CApi.UploadImageWhileTakeExams(JsonApiMachines, JsonApiUsers, ImageSourceId, ClassExamId, UserExamId, FileBin, ref StrRes))
                     {
                         CFileInfo.Delete();
                     }
