@@ -64,7 +64,7 @@ namespace EfoSystem
                             // deleted for any other status.
                             if (UserExamStatusId != 1)
                             {
-                                Lib.Utils.FileUtils.DeleteFile(LogFilePath, LogFileName, FilePath);
+                                FileUtils.DeleteFile(LogFilePath, LogFileName, FilePath);
                             }
                         }
                     }
