@@ -5,13 +5,13 @@ namespace Lib.Utils
     public static class LogFiles
     {
         /// <summary>
-        /// Appends the text, behind a time stamp, to the log file fileName.log in dirPath, making
-        /// dirPath if needed.
+        /// Appends the text, behind a time stamp, to the log file FileName.log in DirPath, making
+        /// DirPath if needed.
         /// </summary>
-        public static void WriteLog(string text, string dirPath, string fileName)
+        public static void WriteLog(string Text, string DirPath, string FileName)
         {
-            System.IO.Directory.CreateDirectory(dirPath);
-            System.IO.File.AppendAllText(dirPath + "\\" + fileName + ".log", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + text + Environment.NewLine);
+            System.IO.Directory.CreateDirectory(DirPath);
+            System.IO.File.AppendAllText(DirPath + "\\" + FileName + ".log", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + Text + Environment.NewLine);
         }
     }
 }
